@@ -73,15 +73,8 @@ public static class Program
         // The native side's part: a round trip of FrustumPlanes through the serializer.
         Console.WriteLine();
         FrustumPlanes planes = new FrustumPlanes { left = -1, right = 1, bottom = -0.5f, top = 0.5f, zNear = 0.3f, zFar = 1000 };
-        MemoryStream stream = new MemoryStream();
-        SerializedStateWriter.Instance = new SerializedStateWriter(stream);
-        planes.Unity_Serialize(0, false);
-        stream.Position = 0;
-        SerializedStateReader.Instance = new SerializedStateReader(stream);
-        FrustumPlanes read = new FrustumPlanes();
-        read.Unity_Deserialize(0, false);
         Console.WriteLine("FrustumPlanes written: " + Describe(planes));
-        Console.WriteLine("FrustumPlanes read:    " + Describe(read));
+        Console.WriteLine("FrustumPlanes read:    " + Describe(RoundTrip(planes)));
 
         // An instance made through a factory handle, and the keys of StageInstructions copied out.
         IntPtr factory = GCHandle.ToIntPtr(GCHandle.Alloc(new InstanceFactory(typeof(List<string>))));
@@ -95,6 +88,21 @@ public static class Program
         Int64* copyArgs = stackalloc Int64[] { GCHandledObjects.ObjectToGCHandle(copied), 0 };
         WinRTInteropBridge.CopyStringKeysOfIntTo(keys, copyArgs);
         Console.WriteLine("Keys of StageInstructions (" + count + "): " + String.Join(", ", copied));
+    }
+
+    /// <summary>
+    /// Serializes the planes to a stream and reads them back into a new FrustumPlanes.
+    /// </summary>
+    public static FrustumPlanes RoundTrip(FrustumPlanes planes)
+    {
+        MemoryStream stream = new MemoryStream();
+        SerializedStateWriter.Instance = new SerializedStateWriter(stream);
+        planes.Unity_Serialize(0, false);
+        stream.Position = 0;
+        SerializedStateReader.Instance = new SerializedStateReader(stream);
+        FrustumPlanes read = new FrustumPlanes();
+        read.Unity_Deserialize(0, false);
+        return read;
     }
 
     private static void PrintRobots()

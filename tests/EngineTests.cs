@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using UnityEngine;
 using UnityEngine.Internal;
-using UnityEngine.Serialization;
 using WinRTBridge;
 using Xunit;
 
@@ -33,15 +31,7 @@ public unsafe class EngineTests
     public void FrustumPlanesComeBackInTheirOwnPlaces()
     {
         FrustumPlanes planes = new FrustumPlanes { left = 1, right = 2, bottom = 3, top = 4, zNear = 5, zFar = 6 };
-        MemoryStream stream = new MemoryStream();
-        SerializedStateWriter.Instance = new SerializedStateWriter(stream);
-        planes.Unity_Serialize(0, false);
-        stream.Position = 0;
-        SerializedStateReader.Instance = new SerializedStateReader(stream);
-        FrustumPlanes read = new FrustumPlanes();
-        read.Unity_Deserialize(0, false);
-
-        Assert.Equal(planes, read);
+        Assert.Equal(planes, Program.RoundTrip(planes));
     }
 
     private static IntPtr Factory(Type type)
