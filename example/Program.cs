@@ -43,10 +43,10 @@ public static class Program
         Host.EndFrame();
 
         Console.WriteLine("Stage " + manager.getLevel());
-        Transform table = GameObject.Find("TableL").transform;
+        GameObject table = GameObject.Find("TableL");
         List<string> cells = new List<string>();
-        for (int i = 0; i < table.childCount; i++) cells.Add(table.GetChild(i).gameObject.name);
-        Console.WriteLine("Cells, side " + GameObject.Find("TableL").GetComponent<GridSplit>().size_cell + ": " + String.Join(" ", cells));
+        for (int i = 0; i < table.transform.childCount; i++) cells.Add(table.transform.GetChild(i).gameObject.name);
+        Console.WriteLine("Cells, side " + table.GetComponent<GridSplit>().size_cell + ": " + String.Join(" ", cells));
         PrintRobots();
         foreach (GameObject block in GameObject.FindGameObjectsWithTag("Respawn")) Print(block);
         Print(GameObject.Find("Flag(Clone)"));

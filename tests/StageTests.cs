@@ -21,6 +21,11 @@ public class StageTests
         return GameObject.Find(button + "_buttom_text").GetComponent<TextMeshPro>().text;
     }
 
+    private static string[] Counters()
+    {
+        return new[] { "straight", "right", "left", "jump", "loop" }.Select(Counter).ToArray();
+    }
+
     private static int Count(string name, string tag = "Untagged")
     {
         return GameObject.FindGameObjectsWithTag(tag).Count(obj => obj.name == name);
@@ -45,7 +50,7 @@ public class StageTests
         Assert.True(flag.GetComponent<Collider>().isTrigger);
         Assert.Equal(new[] { "Forward", "Right", "Left", "Jump" }, manager.GetStageInstructions().Keys);
         Assert.Equal(new[] { 4, 0, 0, 1 }, manager.GetStageInstructions().Values);
-        Assert.Equal(new[] { "4", "0", "0", "1", "x0" }, new[] { "straight", "right", "left", "jump", "loop" }.Select(Counter));
+        Assert.Equal(new[] { "4", "0", "0", "1", "x0" }, Counters());
         Assert.IsType<ForwardButton>(GameObject.Find("new_button_straight(Clone)").GetComponent<ButtonInstruction>());
         Assert.Equal(4, GameObject.FindGameObjectsWithTag("elemPanel").Length);
     }
@@ -82,7 +87,7 @@ public class StageTests
         Assert.Equal(2, manager.getLevel());
         Assert.Equal(4, GameObject.FindGameObjectsWithTag("elemPanel").Length);
         Assert.Equal(1, Count("new_button_loop(Clone)"));
-        Assert.Equal(new[] { "6", "1", "0", "1", "x0" }, new[] { "straight", "right", "left", "jump", "loop" }.Select(Counter));
+        Assert.Equal(new[] { "6", "1", "0", "1", "x0" }, Counters());
     }
 
     [Fact]

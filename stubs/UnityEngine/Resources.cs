@@ -19,9 +19,9 @@ namespace UnityEngine
         public static EngineObject Load(string path)
         {
             string folder = Path.Combine(AppContext.BaseDirectory, "Resources", Path.GetDirectoryName(path));
-            string[] files = Directory.Exists(folder) ? Directory.GetFiles(folder, Path.GetFileName(path) + ".*") : new string[0];
-            if (files.Length == 0) return null;
             string name = Path.GetFileName(path);
+            string[] files = Directory.Exists(folder) ? Directory.GetFiles(folder, name + ".*") : new string[0];
+            if (files.Length == 0) return null;
             if (Path.GetExtension(files[0]) != ".prefab") return new TextAsset { name = name, text = File.ReadAllText(files[0]) };
             return ReadPrefab(name, File.ReadAllLines(files[0]));
         }
