@@ -77,8 +77,7 @@ public static class Program
         Console.WriteLine("FrustumPlanes read:    " + Describe(RoundTrip(planes)));
 
         // An instance made through a factory handle, and the keys of StageInstructions copied out.
-        IntPtr factory = GCHandle.ToIntPtr(GCHandle.Alloc(new InstanceFactory(typeof(List<string>))));
-        Int64 created = WinRTInteropBridge.CreateInstanceAndInvokeDefaultConstructor(factory, UIntPtr.Zero, null);
+        Int64 created = WinRTInteropBridge.CreateInstanceAndInvokeDefaultConstructor(Factory(typeof(List<string>)), UIntPtr.Zero, null);
         List<string> instance = (List<string>)GCHandledObjects.GCHandleToObject(created);
         Console.WriteLine("Created through the factory: " + instance.GetType().Name + " with " + instance.Count + " items");
 
@@ -103,6 +102,14 @@ public static class Program
         FrustumPlanes read = new FrustumPlanes();
         read.Unity_Deserialize(0, false);
         return read;
+    }
+
+    /// <summary>
+    /// The handle value through which the native side names an InstanceFactory for the type.
+    /// </summary>
+    public static IntPtr Factory(Type type)
+    {
+        return GCHandle.ToIntPtr(GCHandle.Alloc(new InstanceFactory(type)));
     }
 
     private static void PrintRobots()

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using System.Runtime.InteropServices;
 using UnityEngine;
 using UnityEngine.Internal;
 using WinRTBridge;
@@ -34,16 +33,11 @@ public unsafe class EngineTests
         Assert.Equal(planes, Program.RoundTrip(planes));
     }
 
-    private static IntPtr Factory(Type type)
-    {
-        return GCHandle.ToIntPtr(GCHandle.Alloc(new InstanceFactory(type)));
-    }
-
     [Fact]
     public void TheFactoryCreatesInstancesWithoutAndWithTheirConstructor()
     {
-        Probe bare = (Probe)GCHandledObjects.GCHandleToObject(WinRTInteropBridge.CreateInstance(Factory(typeof(Probe)), UIntPtr.Zero));
-        Probe built = (Probe)GCHandledObjects.GCHandleToObject(WinRTInteropBridge.CreateInstanceAndInvokeDefaultConstructor(Factory(typeof(Probe)), UIntPtr.Zero, null));
+        Probe bare = (Probe)GCHandledObjects.GCHandleToObject(WinRTInteropBridge.CreateInstance(Program.Factory(typeof(Probe)), UIntPtr.Zero));
+        Probe built = (Probe)GCHandledObjects.GCHandleToObject(WinRTInteropBridge.CreateInstanceAndInvokeDefaultConstructor(Program.Factory(typeof(Probe)), UIntPtr.Zero, null));
 
         Assert.False(bare.built);
         Assert.True(built.built);
@@ -52,8 +46,8 @@ public unsafe class EngineTests
     [Fact]
     public void InvokeDefaultConstructorRunsItOrHandsBackItsException()
     {
-        Int64 probe = WinRTInteropBridge.CreateInstance(Factory(typeof(Probe)), UIntPtr.Zero);
-        Int64 failing = WinRTInteropBridge.CreateInstance(Factory(typeof(FailingProbe)), UIntPtr.Zero);
+        Int64 probe = WinRTInteropBridge.CreateInstance(Program.Factory(typeof(Probe)), UIntPtr.Zero);
+        Int64 failing = WinRTInteropBridge.CreateInstance(Program.Factory(typeof(FailingProbe)), UIntPtr.Zero);
 
         Assert.Equal(-1, WinRTInteropBridge.InvokeDefaultConstructor(probe));
         Assert.True(((Probe)GCHandledObjects.GCHandleToObject(probe)).built);
