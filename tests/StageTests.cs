@@ -48,6 +48,8 @@ public class StageTests
         GameObject flag = GameObject.Find("Flag(Clone)");
         Near(GameObject.Find("cell2").transform.position + new Vector3(0, cube.transform.lossyScale.z, 0), flag.transform.position);
         Assert.True(flag.GetComponent<Collider>().isTrigger);
+        Vector3 mark = GameObject.Find("Marca(Clone)").transform.localPosition;
+        Assert.InRange(mark.y, -0.5f, 0.5f);
         Assert.Equal(new[] { "Forward", "Right", "Left", "Jump" }, manager.GetStageInstructions().Keys);
         Assert.Equal(new[] { 4, 0, 0, 1 }, manager.GetStageInstructions().Values);
         Assert.Equal(new[] { "4", "0", "0", "1", "x0" }, Counters());
@@ -117,6 +119,7 @@ public class StageTests
         Assert.Equal(1, Count("tinyRobot"));
         Assert.Equal(1, Count("Marca(Clone)"));
         Assert.Equal(1, Count("straightRoad(Clone)", "road"));
+        Assert.Equal(1, Count("PanelLevel(Clone)"));
         Near(robot, GameObject.Find("Robot").transform.position);
         Near(tinyRobot, GameObject.Find("tinyRobot").transform.position);
         Near(mark, GameObject.Find("Marca(Clone)").transform.position);

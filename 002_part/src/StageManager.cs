@@ -364,13 +364,14 @@ public class StageManager : Singleton<StageManager>
         if (GameObject.Find("endLoopRoad(Clone)")) { Destroy(GameObject.Find("endLoopRoad(Clone)")); }
         if (GameObject.Find("SlotRoundabout")) { Destroy(GameObject.Find("SlotRoundabout")); }
         if (GameObject.Find("PanelCongrats(Clone)")) { Destroy(GameObject.Find("PanelCongrats(Clone)")); }
+        Destroy(panelLevel);
 
 
         addTinyRobot();
         // data keeps the last stage read, so the reset rebuilds the same stage.
         addRobot(data[4]);
         
-        // A new level panel is made on each reset; the old one is not destroyed here.
+        // The level panel is made anew on each reset, in place of the old one destroyed above.
         panelLevel = Instantiate(Resources.Load("Prefabs/PanelLevel") as GameObject,
                                  GameObject.Find("ARCamera").transform.position, Quaternion.identity);
 

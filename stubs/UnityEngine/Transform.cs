@@ -1,5 +1,6 @@
 // Stand-in for the engine's Transform, written from its callers here. The engine itself is not
 // rebuilt.
+using System;
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -34,7 +35,7 @@ namespace UnityEngine
 
         public Vector3 lossyScale
         {
-            get { return parent == null ? localScale : Vector3.Scale(parent.lossyScale, localScale); }
+            get { return parent == null ? localScale : Vector3.Scale(ParentScale(), localScale); }
         }
 
         public int childCount
@@ -58,7 +59,7 @@ namespace UnityEngine
             Attach(newParent);
             position = worldPosition;
             rotation = worldRotation;
-            localScale = newParent == null ? worldScale : Vector3.Scale(worldScale, Vector3.Inverse(newParent.lossyScale));
+            localScale = newParent == null ? worldScale : Vector3.Scale(worldScale, Vector3.Inverse(ParentScale()));
         }
 
         /// <summary>
@@ -77,6 +78,21 @@ namespace UnityEngine
             if (parent != null) parent.children.Remove(this);
             parent = newParent;
             if (parent != null) parent.children.Add(this);
+        }
+
+        /// <summary>
+        /// The parent's world scale along each of this transform's local axes, as they lie after
+        /// its local rotation.
+        /// </summary>
+        private Vector3 ParentScale()
+        {
+            return new Vector3(ScaleAlong(new Vector3(1, 0, 0)), ScaleAlong(new Vector3(0, 1, 0)), ScaleAlong(new Vector3(0, 0, 1)));
+        }
+
+        private float ScaleAlong(Vector3 axis)
+        {
+            Vector3 scaled = Vector3.Scale(parent.lossyScale, localRotation * axis);
+            return (float)Math.Sqrt(scaled.x * scaled.x + scaled.y * scaled.y + scaled.z * scaled.z);
         }
 
         private Vector3 TransformPoint(Vector3 point)
