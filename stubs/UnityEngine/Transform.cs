@@ -86,13 +86,15 @@ namespace UnityEngine
         /// </summary>
         private Vector3 ParentScale()
         {
-            return new Vector3(ScaleAlong(new Vector3(1, 0, 0)), ScaleAlong(new Vector3(0, 1, 0)), ScaleAlong(new Vector3(0, 0, 1)));
+            Vector3 scale = parent.lossyScale;
+            return new Vector3(Length(Vector3.Scale(scale, localRotation * new Vector3(1, 0, 0))),
+                               Length(Vector3.Scale(scale, localRotation * new Vector3(0, 1, 0))),
+                               Length(Vector3.Scale(scale, localRotation * new Vector3(0, 0, 1))));
         }
 
-        private float ScaleAlong(Vector3 axis)
+        private static float Length(Vector3 v)
         {
-            Vector3 scaled = Vector3.Scale(parent.lossyScale, localRotation * axis);
-            return (float)Math.Sqrt(scaled.x * scaled.x + scaled.y * scaled.y + scaled.z * scaled.z);
+            return (float)Math.Sqrt(v.x * v.x + v.y * v.y + v.z * v.z);
         }
 
         private Vector3 TransformPoint(Vector3 point)
