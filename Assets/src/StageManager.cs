@@ -55,8 +55,7 @@ public class StageManager : Singleton<StageManager>
 
     public void addRobot(string n)
     {
-        string name = "cell" + n;
-        GameObject go = GameObject.Find(name);
+        GameObject go = GameObject.Find("cell" + n);
         GameObject prefab = Resources.Load("Models/robot") as GameObject;
         GameObject robot = Instantiate(prefab, go.transform.position, Quaternion.identity);
         robot.name = "Robot";
@@ -136,8 +135,7 @@ public class StageManager : Singleton<StageManager>
     /// </summary>
     public void addGoal(string n, int h)
     {
-        string name = "cell" + n;
-        GameObject go = GameObject.Find(name);
+        GameObject go = GameObject.Find("cell" + n);
 
 
         // Uses whichever level cube Find returns first as the size reference. All cubes share the
@@ -160,16 +158,16 @@ public class StageManager : Singleton<StageManager>
         List<GameObject> AllButtons = new List<GameObject>();
 
         GameObject prefab = Resources.Load("Prefabs/new_button_straight") as GameObject;
-        AllButtons.Add(Instantiate(prefab as GameObject, TableS.transform.position, TableS.transform.rotation));
+        AllButtons.Add(Instantiate(prefab, TableS.transform.position, TableS.transform.rotation));
         
         prefab = Resources.Load("Prefabs/new_button_left") as GameObject;
-        AllButtons.Add(Instantiate(prefab as GameObject, TableS.transform.position, TableS.transform.rotation));
+        AllButtons.Add(Instantiate(prefab, TableS.transform.position, TableS.transform.rotation));
        
         prefab = Resources.Load("Prefabs/new_button_right") as GameObject;
-        AllButtons.Add(Instantiate(prefab as GameObject, TableS.transform.position, TableS.transform.rotation));
+        AllButtons.Add(Instantiate(prefab, TableS.transform.position, TableS.transform.rotation));
         
         prefab = Resources.Load("Prefabs/new_button_jump") as GameObject;
-        AllButtons.Add(Instantiate(prefab as GameObject, TableS.transform.position, TableS.transform.rotation));
+        AllButtons.Add(Instantiate(prefab, TableS.transform.position, TableS.transform.rotation));
 
         // Only the four move buttons get "elemPanel", which ResetLevel uses to clear their road
         // and roundabout flags.
@@ -179,13 +177,13 @@ public class StageManager : Singleton<StageManager>
         AllButtons[AllButtons.Count - 4].tag = "elemPanel";
 
         prefab = Resources.Load("Prefabs/new_button_loop") as GameObject;
-        GameObject loop = Instantiate(prefab as GameObject, TableS.transform.position, TableS.transform.rotation);
+        GameObject loop = Instantiate(prefab, TableS.transform.position, TableS.transform.rotation);
 
         prefab = Resources.Load("Prefabs/new_button_reset") as GameObject;
-        GameObject reset = Instantiate(prefab as GameObject, TableS.transform.position, TableS.transform.rotation);
+        GameObject reset = Instantiate(prefab, TableS.transform.position, TableS.transform.rotation);
 
         prefab = Resources.Load("Prefabs/new_button_play") as GameObject;
-        GameObject play = Instantiate(prefab as GameObject, TableS.transform.position, TableS.transform.rotation);
+        GameObject play = Instantiate(prefab, TableS.transform.position, TableS.transform.rotation);
 
         AllButtons.Add(loop);
         AllButtons.Add(reset);
@@ -267,8 +265,7 @@ public class StageManager : Singleton<StageManager>
     /// </summary>
     public void addLava(string n)
     {
-        string name = "cell" + n;
-        GameObject go = GameObject.Find(name);
+        GameObject go = GameObject.Find("cell" + n);
         GameObject cube = Instantiate(Resources.Load("Prefabs/lavaCube") as GameObject);
 
         cube.tag = "Respawn";
@@ -290,8 +287,7 @@ public class StageManager : Singleton<StageManager>
     /// </summary>
     public void addWater(string n)
     {
-        string name = "cell" + n;
-        GameObject go = GameObject.Find(name);
+        GameObject go = GameObject.Find("cell" + n);
         GameObject cube = Instantiate(Resources.Load("Prefabs/waterCube") as GameObject);
 
         cube.tag = "Respawn";
