@@ -72,11 +72,11 @@ public class StageManager : Singleton<StageManager>
         robot.transform.position = robot.transform.position + new Vector3(0, robot.transform.lossyScale.z * 20, 0);
 
         robot.AddComponent<Robot>();
-        CapsuleCollider lider = robot.AddComponent<CapsuleCollider>();
-        lider.center = new Vector3(0, 1, 0);
-        lider.height = 4;
-        lider.radius = 1;
-        lider.isTrigger = true;
+        CapsuleCollider collider = robot.AddComponent<CapsuleCollider>();
+        collider.center = new Vector3(0, 1, 0);
+        collider.height = 4;
+        collider.radius = 1;
+        collider.isTrigger = true;
 
         Rigidbody rb = robot.AddComponent<Rigidbody>();
         rb.useGravity = false;
@@ -110,11 +110,11 @@ public class StageManager : Singleton<StageManager>
         // Requires "Robot" to exist already; the preview is one third of the big robot's scale.
         robot.transform.localScale = GameObject.Find("Robot").transform.localScale/3;
 
-        CapsuleCollider lider = robot.AddComponent<CapsuleCollider>();
-        lider.center = new Vector3(0, 1, 0);
-        lider.height = 4;
-        lider.radius = 1;
-        lider.isTrigger = true;
+        CapsuleCollider collider = robot.AddComponent<CapsuleCollider>();
+        collider.center = new Vector3(0, 1, 0);
+        collider.height = 4;
+        collider.radius = 1;
+        collider.isTrigger = true;
 
         Rigidbody rb = robot.AddComponent<Rigidbody>();
         rb.isKinematic = true;
@@ -142,11 +142,11 @@ public class StageManager : Singleton<StageManager>
         // cell's scale, so any one gives the same size.
         GameObject Cube = GameObject.Find("levelCube(Clone)");
 
-        GameObject mark = Instantiate(Resources.Load("Prefabs/Flag") as GameObject, go.transform.position, Quaternion.identity);
-        mark.transform.position = mark.transform.position + new Vector3(0, Cube.transform.lossyScale.z * (h - 1), 0);
-        mark.AddComponent<GoPanelCongrats>();
-        mark.GetComponent<Collider>().isTrigger = true;
-        mark.transform.localScale = new Vector3(Cube.transform.localScale.x, Cube.transform.localScale.x, Cube.transform.localScale.x);
+        GameObject flag = Instantiate(Resources.Load("Prefabs/Flag") as GameObject, go.transform.position, Quaternion.identity);
+        flag.transform.position = flag.transform.position + new Vector3(0, Cube.transform.lossyScale.z * (h - 1), 0);
+        flag.AddComponent<GoPanelCongrats>();
+        flag.GetComponent<Collider>().isTrigger = true;
+        flag.transform.localScale = new Vector3(Cube.transform.localScale.x, Cube.transform.localScale.x, Cube.transform.localScale.x);
     }
 
     /// <summary>
